@@ -1,0 +1,1 @@
+<%@ Application Inherits="Electrum.MvcApplication" Language="C#" %>
