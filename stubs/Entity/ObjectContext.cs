@@ -95,6 +95,12 @@ namespace System.Data.Objects
             return new ObjectSet<TEntity>(this, entitySetName);
         }
 
+        /// <summary>Entity SQL reduced to what the project writes: a bracketed entity set name.</summary>
+        public ObjectQuery<T> CreateQuery<T>(string queryString)
+        {
+            return new ObjectQuery<T>(this, queryString.Trim('[', ']'));
+        }
+
         public void AddObject(string entitySetName, object entity)
         {
             Track(entitySetName, entity, EntityState.Added);
