@@ -15,7 +15,7 @@ for _ in $(seq 120); do
     kill -0 "$host" 2>/dev/null || { cat "$log"; exit 1; }
     sleep 1
 done
-packages="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
+packages="$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")"
 status=0
 mono "$packages/xunit.runner.console/2.9.3/tools/net462/xunit.console.exe" tests/Electrum.Tests/bin/Electrum.Tests.dll \
     | tee "$log.out" || status=$?

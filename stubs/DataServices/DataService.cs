@@ -82,7 +82,8 @@ namespace System.Data.Services
             if (resource.Length == 0)
             {
                 Allow(method == "GET");
-                http.Response.Write("{\"d\":{\"EntitySets\":[" + string.Join(",", sets.Keys.Select(Quote)) + "]}}");
+                http.Response.Write("{\"d\":{\"EntitySets\":[" + string.Join(",", sets.Keys
+                    .Where(s => (configuration.RightsOf(s) & EntitySetRights.AllRead) != 0).Select(Quote)) + "]}}");
                 return;
             }
             var segment = Regex.Match(resource, @"^(\w+)(?:\((.*)\))?$", RegexOptions.Singleline);
