@@ -102,7 +102,7 @@ namespace System.Data.Services
                 }
                 Allow(method == "POST");
                 Demand(name, EntitySetRights.WriteAppend);
-                var created = Activator.CreateInstance(mapping.Columns[0].DeclaringType);
+                var created = Activator.CreateInstance(mapping.Type);
                 Apply(created, mapping, false);
                 source.AddObject(name, created);
                 source.SaveChanges();
@@ -116,20 +116,20 @@ namespace System.Data.Services
             {
                 case "GET":
                     Demand(name, EntitySetRights.ReadSingle);
-                    http.Response.Write("{\"d\":" + Entry(name, mapping, Find(set, key)) + "}");
+                    http.Response.Write("{\"d\":" + Entry(name, mapping, Find(set, mapping, key)) + "}");
                     return;
                 case "PUT":
                     Demand(name, EntitySetRights.WriteReplace);
-                    Apply(Find(set, key), mapping, true);
+                    Apply(Find(set, mapping, key), mapping, true);
                     break;
                 case "MERGE":
                 case "PATCH":
                     Demand(name, EntitySetRights.WriteMerge);
-                    Apply(Find(set, key), mapping, false);
+                    Apply(Find(set, mapping, key), mapping, false);
                     break;
                 case "DELETE":
                     Demand(name, EntitySetRights.WriteDelete);
-                    source.DeleteObject(Find(set, key));
+                    source.DeleteObject(Find(set, mapping, key));
                     break;
                 default:
                     Allow(false);
@@ -156,9 +156,8 @@ namespace System.Data.Services
             return ((IEnumerable)set.GetValue(source)).Cast<object>();
         }
 
-        object Find(PropertyInfo set, object[] key)
+        object Find(PropertyInfo set, EntityMapping mapping, object[] key)
         {
-            var mapping = EntityMapping.For(set.PropertyType.GetGenericArguments()[0]);
             var found = Rows(set).FirstOrDefault(e => mapping.Keys.Select(k => k.GetValue(e)).SequenceEqual(key));
             if (found == null)
                 throw new RequestError(404, "Resource not found for the segment '" + set.Name + "'.");
@@ -267,7 +266,7 @@ namespace System.Data.Services
 
         string Entry(string entitySetName, EntityMapping mapping, object entity)
         {
-            var type = mapping.Columns[0].DeclaringType.GetCustomAttribute<EdmEntityTypeAttribute>();
+            var type = mapping.Type.GetCustomAttribute<EdmEntityTypeAttribute>();
             var json = new StringBuilder("{\"__metadata\":{\"uri\":").Append(Quote(Uri(entitySetName, mapping, entity)))
                 .Append(",\"type\":").Append(Quote(type.NamespaceName + "." + type.Name)).Append('}');
             foreach (var column in mapping.Columns)

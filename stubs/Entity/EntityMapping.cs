@@ -24,11 +24,13 @@ namespace System.Data
     {
         static readonly ConcurrentDictionary<Type, EntityMapping> cache = new ConcurrentDictionary<Type, EntityMapping>();
 
+        public readonly Type Type;
         public readonly PropertyInfo[] Columns;
         public readonly PropertyInfo[] Keys;
 
         EntityMapping(Type type)
         {
+            Type = type;
             Columns = type.GetProperties()
                 .Where(p => p.IsDefined(typeof(EdmScalarPropertyAttribute), true)).ToArray();
             Keys = Columns.Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>(true).EntityKeyProperty).ToArray();
