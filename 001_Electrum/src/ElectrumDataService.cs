@@ -11,7 +11,7 @@ namespace Electrum
         // This method is called only once to initialize service-wide policies.
         public static void InitializeService(DataServiceConfiguration config)
         {
-            config.SetEntitySetAccessRule("*", EntitySetRights.All);
+            config.SetEntitySetAccessRule("*", EntitySetRights.AllRead);
             config.SetEntitySetAccessRule("Holidays_Marketsecurity", EntitySetRights.All);
             config.DataServiceBehavior.MaxProtocolVersion = DataServiceProtocolVersion.V2;
         }

@@ -17,6 +17,8 @@ namespace Electrum.Tests
         const string Day = "datetime'2011-01-31T00:00:00'";
         static readonly string First = "Marketdata(Sec_Id=9002,Quote_Date=" + Day + ",Updatetime=datetime'2011-01-31T10:00:00')";
         static readonly string Second = "Marketdata(Sec_Id=9002,Quote_Date=" + Day + ",Updatetime=datetime'2011-01-31T11:00:00')";
+        const string Holiday = "Holidays_Marketsecurity(9002)";
+        const string NewHoliday = "{\"Holydays_MarketSecurity_Id\":9002,\"Sec_Id\":9002,\"Holiday_Type\":\"Bank\",\"Holiday_Id\":1}";
         readonly HttpClient client = new HttpClient { BaseAddress = new Uri(ApplicationTests.Root, "ElectrumDataService.svc/") };
 
         public DataServiceTests()
@@ -25,6 +27,13 @@ namespace Electrum.Tests
             {
                 foreach (var row in db.Marketdata.Where(m => m.Sec_Id == 9002))
                     db.DeleteObject(row);
+                foreach (var row in db.Holidays_Marketsecurity.Where(h => h.Holydays_MarketSecurity_Id == 9002))
+                    db.DeleteObject(row);
+                db.SaveChanges();
+                var first = Marketdata.CreateMarketdata(9002, new DateTime(2011, 1, 31), new DateTime(2011, 1, 31, 10, 0, 0));
+                first.Cls = 1.5;
+                db.AddToMarketdata(first);
+                db.AddToMarketdata(Marketdata.CreateMarketdata(9002, new DateTime(2011, 1, 31), new DateTime(2011, 1, 31, 11, 0, 0)));
                 db.SaveChanges();
             }
         }
@@ -58,10 +67,16 @@ namespace Electrum.Tests
         [Fact]
         public async Task EntriesAreCreatedReadMergedAndDeleted()
         {
-            var created = await Send("POST", "Marketdata", "{\"Sec_Id\":9002,\"Quote_Date\":\"\\/Date(1296432000000)\\/\",\"Updatetime\":\"\\/Date(1296468000000)\\/\",\"Cls\":1.5}");
+            var created = await Send("POST", "Holidays_Marketsecurity", NewHoliday);
             Assert.Equal(HttpStatusCode.Created, created.StatusCode);
-            Assert.EndsWith("/ElectrumDataService.svc/" + First, created.Headers.Location.ToString());
-            Assert.Equal(HttpStatusCode.Created, await Status("POST", "Marketdata", "{\"Sec_Id\":9002,\"Quote_Date\":\"2011-01-31T00:00:00\",\"Updatetime\":\"2011-01-31T11:00:00\"}"));
+            Assert.EndsWith("/ElectrumDataService.svc/" + Holiday, created.Headers.Location.ToString());
+            Assert.Equal(HttpStatusCode.NoContent, await Status("MERGE", Holiday, "{\"Holiday_Id\":2}"));
+            var holiday = await Read(await Send("GET", Holiday));
+            Assert.Equal(2, holiday["Holiday_Id"]);
+            Assert.Equal("Bank", holiday["Holiday_Type"]);
+            Assert.Equal("ElectrumModel.Holidays_Marketsecurity", ((Dictionary<string, object>)holiday["__metadata"])["type"]);
+            Assert.Equal(HttpStatusCode.NoContent, await Status("DELETE", Holiday));
+            Assert.Equal(HttpStatusCode.NotFound, await Status("GET", Holiday));
 
             var all = ((IEnumerable)(await Read(await Send("GET", "Marketdata")))["results"]).Cast<Dictionary<string, object>>()
                 .Where(e => (int)e["Sec_Id"] == 9002).ToList();
@@ -71,23 +86,30 @@ namespace Electrum.Tests
             var entry = await Read(await Send("GET", First));
             Assert.Equal(new DateTime(2011, 1, 31, 10, 0, 0), ((DateTime)entry["Updatetime"]));
             Assert.Equal(1.5m, entry["Cls"]);
+            Assert.Null((await Read(await Send("GET", Second)))["Cls"]);
+        }
 
-            Assert.Equal(HttpStatusCode.NoContent, await Status("MERGE", Second, "{\"Bid\":2.25}"));
-            Assert.Equal(2.25m, (await Read(await Send("GET", Second)))["Bid"]);
-
-            Assert.Equal(HttpStatusCode.NoContent, await Status("DELETE", First));
-            Assert.Equal(HttpStatusCode.NotFound, await Status("GET", First));
-            Assert.Equal(HttpStatusCode.OK, await Status("GET", Second));
+        [Fact]
+        public async Task OnlyHolidays_MarketsecurityIsWritable()
+        {
+            Assert.Equal(HttpStatusCode.Forbidden, await Status("POST", "Org", "{\"Org_Id\":9002,\"Org_Name\":\"x\"}"));
+            Assert.Equal(HttpStatusCode.Forbidden, await Status("POST", "Marketdata", "{\"Sec_Id\":9002,\"Quote_Date\":\"2011-01-31T00:00:00\",\"Updatetime\":\"2011-01-31T12:00:00\"}"));
+            Assert.Equal(HttpStatusCode.Forbidden, await Status("PUT", First, "{\"Cls\":3}"));
+            Assert.Equal(HttpStatusCode.Forbidden, await Status("MERGE", First, "{\"Cls\":3}"));
+            Assert.Equal(HttpStatusCode.Forbidden, await Status("DELETE", First));
+            Assert.Equal(1.5m, (await Read(await Send("GET", First)))["Cls"]);
+            using (var db = new ElectrumEntities())
+                Assert.Equal(2, db.Marketdata.Count(m => m.Sec_Id == 9002));
         }
 
         [Fact]
         public async Task PutReplacesTheWholeEntryAndTheServiceDocumentListsTheSets()
         {
-            await Send("POST", "Marketdata", "{\"Sec_Id\":9002,\"Quote_Date\":\"2011-01-31T00:00:00\",\"Updatetime\":\"2011-01-31T10:00:00\",\"Bid\":1}");
-            Assert.Equal(HttpStatusCode.NoContent, await Status("PUT", First, "{\"Cls\":3}"));
-            var entry = await Read(await Send("GET", First));
-            Assert.Null(entry["Bid"]);
-            Assert.Equal(3, entry["Cls"]);
+            await Send("POST", "Holidays_Marketsecurity", NewHoliday);
+            Assert.Equal(HttpStatusCode.NoContent, await Status("PUT", Holiday, "{\"Sec_Id\":9003,\"Holiday_Type\":\"Exchange\"}"));
+            var entry = await Read(await Send("GET", Holiday));
+            Assert.Equal(0, entry["Holiday_Id"]);
+            Assert.Equal(9003, entry["Sec_Id"]);
             var sets = (object[])(await Read(await Send("GET", ""))) ["EntitySets"];
             Assert.Equal(57, sets.Length);
             Assert.Contains("Holidays_Marketsecurity", sets);
@@ -97,22 +119,22 @@ namespace Electrum.Tests
         public async Task UnknownSetsAndKeysAreNotFound()
         {
             Assert.Equal(HttpStatusCode.NotFound, await Status("GET", "Nothing"));
-            Assert.Equal(HttpStatusCode.NotFound, await Status("GET", First));
-            Assert.Equal(HttpStatusCode.NotFound, await Status("DELETE", "Org(9002)"));
+            Assert.Equal(HttpStatusCode.NotFound, await Status("GET", "Marketdata(Sec_Id=9002,Quote_Date=" + Day + ",Updatetime=" + Day + ")"));
+            Assert.Equal(HttpStatusCode.NotFound, await Status("DELETE", Holiday));
         }
 
         [Fact]
         public async Task MalformedKeysBodiesAndRefusedValuesAreBadRequests()
         {
-            await Send("POST", "Marketdata", "{\"Sec_Id\":9002,\"Quote_Date\":\"2011-01-31T00:00:00\",\"Updatetime\":\"2011-01-31T10:00:00\"}");
+            await Send("POST", "Holidays_Marketsecurity", NewHoliday);
             Assert.Equal(HttpStatusCode.BadRequest, await Status("GET", "Marketdata(9002)"));
             Assert.Equal(HttpStatusCode.BadRequest, await Status("GET", "Org('x')"));
             Assert.Equal(HttpStatusCode.BadRequest, await Status("GET", "Marketdata(Sec_Id=9002,Quote_Date=" + Day + ",Nothing=1)"));
-            Assert.Equal(HttpStatusCode.BadRequest, await Status("POST", "Marketdata", "not json"));
-            Assert.Equal(HttpStatusCode.BadRequest, await Status("MERGE", First, "{\"Nothing\":1}"));
-            Assert.Equal(HttpStatusCode.BadRequest, await Status("MERGE", First, "{\"Sec_Id\":null}"));
-            Assert.Equal(HttpStatusCode.BadRequest, await Status("POST", "Marketsecurity", "{\"Sec_Id\":9002,\"Short_Name\":null}"));
-            var keyChange = await Send("MERGE", First, "{\"Sec_Id\":9003}");
+            Assert.Equal(HttpStatusCode.BadRequest, await Status("POST", "Holidays_Marketsecurity", "not json"));
+            Assert.Equal(HttpStatusCode.BadRequest, await Status("MERGE", Holiday, "{\"Nothing\":1}"));
+            Assert.Equal(HttpStatusCode.BadRequest, await Status("MERGE", Holiday, "{\"Sec_Id\":null}"));
+            Assert.Equal(HttpStatusCode.BadRequest, await Status("MERGE", Holiday, "{\"Holiday_Type\":null}"));
+            var keyChange = await Send("MERGE", Holiday, "{\"Holydays_MarketSecurity_Id\":9003}");
             Assert.Equal(HttpStatusCode.BadRequest, keyChange.StatusCode);
             Assert.Contains("\"error\"", await keyChange.Content.ReadAsStringAsync());
         }
