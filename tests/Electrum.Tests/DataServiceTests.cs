@@ -30,10 +30,11 @@ namespace Electrum.Tests
                 foreach (var row in db.Holidays_Marketsecurity.Where(h => h.Holydays_MarketSecurity_Id == 9002))
                     db.DeleteObject(row);
                 db.SaveChanges();
-                var first = Marketdata.CreateMarketdata(9002, new DateTime(2011, 1, 31), new DateTime(2011, 1, 31, 10, 0, 0));
+                var day = new DateTime(2011, 1, 31);
+                var first = Marketdata.CreateMarketdata(9002, day, day.AddHours(10));
                 first.Cls = 1.5;
                 db.AddToMarketdata(first);
-                db.AddToMarketdata(Marketdata.CreateMarketdata(9002, new DateTime(2011, 1, 31), new DateTime(2011, 1, 31, 11, 0, 0)));
+                db.AddToMarketdata(Marketdata.CreateMarketdata(9002, day, day.AddHours(11)));
                 db.SaveChanges();
             }
         }
