@@ -7,8 +7,8 @@ cd "$(dirname "$0")"
 PORT="${PORT:-8080}"
 FASTCGI_PORT="${FASTCGI_PORT:-9000}"
 ./db.sh
-dotnet build -nologo -v q 001_Electrum/Electrum.csproj
-app="$PWD/001_Electrum"
+dotnet build -nologo -v q Electrum/Electrum.csproj
+app="$PWD/Electrum"
 run="$(mktemp -d)"
 cat > "$run/nginx.conf" <<CONF
 daemon off;
