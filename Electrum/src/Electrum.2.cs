@@ -37,23 +37,18 @@ namespace Electrum {
                 // The Changing hook runs before ReportPropertyChanging and before the field is
                 // written, so a partial implementation still sees the old value in _Trans_Id and
                 // the new one in its argument.
-                Trans_IdChanging(value);
+                OnTrans_IdChanging(value);
                 ReportPropertyChanging("Trans_Id");
                 // Non-key setters have no equality check, so assigning an unchanged value still
                 // raises both notifications and can mark the entity as modified.
                 _Trans_Id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Trans_Id");
-                Trans_IdChanged();
+                OnTrans_IdChanged();
             }
         }
         private Nullable<global::System.Int32> _Trans_Id;
-        /// <summary>
-        /// Hook names here have no "On" prefix while others do; an implementing partial class must
-        /// use exactly these names, or it fails to compile as a partial method without a
-        /// declaration.
-        /// </summary>
-        partial void Trans_IdChanging(Nullable<global::System.Int32> value);
-        partial void Trans_IdChanged();
+        partial void OnTrans_IdChanging(Nullable<global::System.Int32> value);
+        partial void OnTrans_IdChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -88,16 +83,16 @@ namespace Electrum {
                 return _Quote_Date;
             }
             set {
-                Quote_DateChanging(value);
+                OnQuote_DateChanging(value);
                 ReportPropertyChanging("Quote_Date");
                 _Quote_Date = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Quote_Date");
-                Quote_DateChanged();
+                OnQuote_DateChanged();
             }
         }
         private Nullable<global::System.DateTime> _Quote_Date;
-        partial void Quote_DateChanging(Nullable<global::System.DateTime> value);
-        partial void Quote_DateChanged();
+        partial void OnQuote_DateChanging(Nullable<global::System.DateTime> value);
+        partial void OnQuote_DateChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -109,16 +104,16 @@ namespace Electrum {
                 return _Settle;
             }
             set {
-                SettleChanging(value);
+                OnSettleChanging(value);
                 ReportPropertyChanging("Settle");
                 _Settle = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Settle");
-                SettleChanged();
+                OnSettleChanged();
             }
         }
         private Nullable<global::System.Double> _Settle;
-        partial void SettleChanging(Nullable<global::System.Double> value);
-        partial void SettleChanged();
+        partial void OnSettleChanging(Nullable<global::System.Double> value);
+        partial void OnSettleChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -194,16 +189,16 @@ namespace Electrum {
                 return _Calculation_Status;
             }
             set {
-                Calculation_StatusChanging(value);
+                OnCalculation_StatusChanging(value);
                 ReportPropertyChanging("Calculation_Status");
                 _Calculation_Status = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Calculation_Status");
-                Calculation_StatusChanged();
+                OnCalculation_StatusChanged();
             }
         }
         private global::System.String _Calculation_Status;
-        partial void Calculation_StatusChanging(global::System.String value);
-        partial void Calculation_StatusChanged();
+        partial void OnCalculation_StatusChanging(global::System.String value);
+        partial void OnCalculation_StatusChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -425,16 +420,16 @@ namespace Electrum {
                 return _Leg_Type;
             }
             set {
-                Leg_TypeChanging(value);
+                OnLeg_TypeChanging(value);
                 ReportPropertyChanging("Leg_Type");
                 _Leg_Type = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Leg_Type");
-                Leg_TypeChanged();
+                OnLeg_TypeChanged();
             }
         }
         private global::System.String _Leg_Type;
-        partial void Leg_TypeChanging(global::System.String value);
-        partial void Leg_TypeChanged();
+        partial void OnLeg_TypeChanging(global::System.String value);
+        partial void OnLeg_TypeChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -446,16 +441,16 @@ namespace Electrum {
                 return _Payrec;
             }
             set {
-                PayrecChanging(value);
+                OnPayrecChanging(value);
                 ReportPropertyChanging("Payrec");
                 _Payrec = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Payrec");
-                PayrecChanged();
+                OnPayrecChanged();
             }
         }
         private global::System.String _Payrec;
-        partial void PayrecChanging(global::System.String value);
-        partial void PayrecChanged();
+        partial void OnPayrecChanging(global::System.String value);
+        partial void OnPayrecChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -509,16 +504,16 @@ namespace Electrum {
                 return _Principal_Amt;
             }
             set {
-                Principal_AmtChanging(value);
+                OnPrincipal_AmtChanging(value);
                 ReportPropertyChanging("Principal_Amt");
                 _Principal_Amt = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Principal_Amt");
-                Principal_AmtChanged();
+                OnPrincipal_AmtChanged();
             }
         }
         private Nullable<global::System.Double> _Principal_Amt;
-        partial void Principal_AmtChanging(Nullable<global::System.Double> value);
-        partial void Principal_AmtChanged();
+        partial void OnPrincipal_AmtChanging(Nullable<global::System.Double> value);
+        partial void OnPrincipal_AmtChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -644,16 +639,16 @@ namespace Electrum {
                 return _Ccy;
             }
             set {
-                CcyChanging(value);
+                OnCcyChanging(value);
                 ReportPropertyChanging("Ccy");
                 _Ccy = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Ccy");
-                CcyChanged();
+                OnCcyChanged();
             }
         }
         private global::System.String _Ccy;
-        partial void CcyChanging(global::System.String value);
-        partial void CcyChanged();
+        partial void OnCcyChanging(global::System.String value);
+        partial void OnCcyChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -770,16 +765,16 @@ namespace Electrum {
                 return _Calc_Frq;
             }
             set {
-                Calc_FrqChanging(value);
+                OnCalc_FrqChanging(value);
                 ReportPropertyChanging("Calc_Frq");
                 _Calc_Frq = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Calc_Frq");
-                Calc_FrqChanged();
+                OnCalc_FrqChanged();
             }
         }
         private global::System.String _Calc_Frq;
-        partial void Calc_FrqChanging(global::System.String value);
-        partial void Calc_FrqChanged();
+        partial void OnCalc_FrqChanging(global::System.String value);
+        partial void OnCalc_FrqChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -791,16 +786,16 @@ namespace Electrum {
                 return _Calc_Timing;
             }
             set {
-                Calc_TimingChanging(value);
+                OnCalc_TimingChanging(value);
                 ReportPropertyChanging("Calc_Timing");
                 _Calc_Timing = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Calc_Timing");
-                Calc_TimingChanged();
+                OnCalc_TimingChanged();
             }
         }
         private global::System.String _Calc_Timing;
-        partial void Calc_TimingChanging(global::System.String value);
-        partial void Calc_TimingChanged();
+        partial void OnCalc_TimingChanging(global::System.String value);
+        partial void OnCalc_TimingChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -812,16 +807,16 @@ namespace Electrum {
                 return _Calc_Start_Date;
             }
             set {
-                Calc_Start_DateChanging(value);
+                OnCalc_Start_DateChanging(value);
                 ReportPropertyChanging("Calc_Start_Date");
                 _Calc_Start_Date = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Calc_Start_Date");
-                Calc_Start_DateChanged();
+                OnCalc_Start_DateChanged();
             }
         }
         private Nullable<global::System.DateTime> _Calc_Start_Date;
-        partial void Calc_Start_DateChanging(Nullable<global::System.DateTime> value);
-        partial void Calc_Start_DateChanged();
+        partial void OnCalc_Start_DateChanging(Nullable<global::System.DateTime> value);
+        partial void OnCalc_Start_DateChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -833,16 +828,16 @@ namespace Electrum {
                 return _Calc_Lag;
             }
             set {
-                Calc_LagChanging(value);
+                OnCalc_LagChanging(value);
                 ReportPropertyChanging("Calc_Lag");
                 _Calc_Lag = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Calc_Lag");
-                Calc_LagChanged();
+                OnCalc_LagChanged();
             }
         }
         private Nullable<global::System.Int32> _Calc_Lag;
-        partial void Calc_LagChanging(Nullable<global::System.Int32> value);
-        partial void Calc_LagChanged();
+        partial void OnCalc_LagChanging(Nullable<global::System.Int32> value);
+        partial void OnCalc_LagChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -854,16 +849,16 @@ namespace Electrum {
                 return _Calc_Dayroll;
             }
             set {
-                Calc_DayrollChanging(value);
+                OnCalc_DayrollChanging(value);
                 ReportPropertyChanging("Calc_Dayroll");
                 _Calc_Dayroll = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Calc_Dayroll");
-                Calc_DayrollChanged();
+                OnCalc_DayrollChanged();
             }
         }
         private global::System.String _Calc_Dayroll;
-        partial void Calc_DayrollChanging(global::System.String value);
-        partial void Calc_DayrollChanged();
+        partial void OnCalc_DayrollChanging(global::System.String value);
+        partial void OnCalc_DayrollChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -875,16 +870,16 @@ namespace Electrum {
                 return _Daycount;
             }
             set {
-                DaycountChanging(value);
+                OnDaycountChanging(value);
                 ReportPropertyChanging("Daycount");
                 _Daycount = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Daycount");
-                DaycountChanged();
+                OnDaycountChanged();
             }
         }
         private global::System.String _Daycount;
-        partial void DaycountChanging(global::System.String value);
-        partial void DaycountChanged();
+        partial void OnDaycountChanging(global::System.String value);
+        partial void OnDaycountChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -896,16 +891,16 @@ namespace Electrum {
                 return _Reset_Frq;
             }
             set {
-                Reset_FrqChanging(value);
+                OnReset_FrqChanging(value);
                 ReportPropertyChanging("Reset_Frq");
                 _Reset_Frq = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Reset_Frq");
-                Reset_FrqChanged();
+                OnReset_FrqChanged();
             }
         }
         private global::System.String _Reset_Frq;
-        partial void Reset_FrqChanging(global::System.String value);
-        partial void Reset_FrqChanged();
+        partial void OnReset_FrqChanging(global::System.String value);
+        partial void OnReset_FrqChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -984,16 +979,16 @@ namespace Electrum {
                 return _Ref_Index;
             }
             set {
-                Ref_IndexChanging(value);
+                OnRef_IndexChanging(value);
                 ReportPropertyChanging("Ref_Index");
                 _Ref_Index = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Ref_Index");
-                Ref_IndexChanged();
+                OnRef_IndexChanged();
             }
         }
         private Nullable<global::System.Int32> _Ref_Index;
-        partial void Ref_IndexChanging(Nullable<global::System.Int32> value);
-        partial void Ref_IndexChanged();
+        partial void OnRef_IndexChanging(Nullable<global::System.Int32> value);
+        partial void OnRef_IndexChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -1068,16 +1063,16 @@ namespace Electrum {
                 return _Forward_Curve;
             }
             set {
-                Forward_CurveChanging(value);
+                OnForward_CurveChanging(value);
                 ReportPropertyChanging("Forward_Curve");
                 _Forward_Curve = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Forward_Curve");
-                Forward_CurveChanged();
+                OnForward_CurveChanged();
             }
         }
         private Nullable<global::System.Int32> _Forward_Curve;
-        partial void Forward_CurveChanging(Nullable<global::System.Int32> value);
-        partial void Forward_CurveChanged();
+        partial void OnForward_CurveChanging(Nullable<global::System.Int32> value);
+        partial void OnForward_CurveChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -1110,16 +1105,16 @@ namespace Electrum {
                 return _Discount_Curve;
             }
             set {
-                Discount_CurveChanging(value);
+                OnDiscount_CurveChanging(value);
                 ReportPropertyChanging("Discount_Curve");
                 _Discount_Curve = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Discount_Curve");
-                Discount_CurveChanged();
+                OnDiscount_CurveChanged();
             }
         }
         private Nullable<global::System.Int32> _Discount_Curve;
-        partial void Discount_CurveChanging(Nullable<global::System.Int32> value);
-        partial void Discount_CurveChanged();
+        partial void OnDiscount_CurveChanging(Nullable<global::System.Int32> value);
+        partial void OnDiscount_CurveChanged();
         
         /// <summary>
         /// No Metadata Documentation available.

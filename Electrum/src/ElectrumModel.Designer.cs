@@ -43,17 +43,17 @@ namespace Electrum
             {
                 if (this._Curve_Id != value)
                 {
-                    this.Curve_IdChanging(value);
+                    this.OnCurve_IdChanging(value);
                     this.ReportPropertyChanging("Curve_Id");
                     this._Curve_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Curve_Id");
-                    this.Curve_IdChanged();
+                    this.OnCurve_IdChanged();
                 }
             }
         }
         private global::System.Int32 _Curve_Id;
-        partial void Curve_IdChanging(global::System.Int32 value);
-        partial void Curve_IdChanged();
+        partial void OnCurve_IdChanging(global::System.Int32 value);
+        partial void OnCurve_IdChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -70,17 +70,17 @@ namespace Electrum
             {
                 if (this._Point_Id != value)
                 {
-                    this.Point_IdChanging(value);
+                    this.OnPoint_IdChanging(value);
                     this.ReportPropertyChanging("Point_Id");
                     this._Point_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Point_Id");
-                    this.Point_IdChanged();
+                    this.OnPoint_IdChanged();
                 }
             }
         }
         private global::System.Int32 _Point_Id;
-        partial void Point_IdChanging(global::System.Int32 value);
-        partial void Point_IdChanged();
+        partial void OnPoint_IdChanging(global::System.Int32 value);
+        partial void OnPoint_IdChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -97,17 +97,17 @@ namespace Electrum
             {
                 if (this._Quote_Date != value)
                 {
-                    this.Quote_DateChanging(value);
+                    this.OnQuote_DateChanging(value);
                     this.ReportPropertyChanging("Quote_Date");
                     this._Quote_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Quote_Date");
-                    this.Quote_DateChanged();
+                    this.OnQuote_DateChanged();
                 }
             }
         }
         private global::System.DateTime _Quote_Date;
-        partial void Quote_DateChanging(global::System.DateTime value);
-        partial void Quote_DateChanged();
+        partial void OnQuote_DateChanging(global::System.DateTime value);
+        partial void OnQuote_DateChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -124,17 +124,17 @@ namespace Electrum
             {
                 if (this._Updatetime != value)
                 {
-                    this.UpdatetimeChanging(value);
+                    this.OnUpdatetimeChanging(value);
                     this.ReportPropertyChanging("Updatetime");
                     this._Updatetime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Updatetime");
-                    this.UpdatetimeChanged();
+                    this.OnUpdatetimeChanged();
                 }
             }
         }
         private global::System.DateTime _Updatetime;
-        partial void UpdatetimeChanging(global::System.DateTime value);
-        partial void UpdatetimeChanged();
+        partial void OnUpdatetimeChanging(global::System.DateTime value);
+        partial void OnUpdatetimeChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -149,16 +149,16 @@ namespace Electrum
             }
             set
             {
-                this.BidChanging(value);
+                this.OnBidChanging(value);
                 this.ReportPropertyChanging("Bid");
                 this._Bid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Bid");
-                this.BidChanged();
+                this.OnBidChanged();
             }
         }
         private Nullable<global::System.Double> _Bid;
-        partial void BidChanging(global::System.Double? value);
-        partial void BidChanged();
+        partial void OnBidChanging(global::System.Double? value);
+        partial void OnBidChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -173,16 +173,16 @@ namespace Electrum
             }
             set
             {
-                this.OfferChanging(value);
+                this.OnOfferChanging(value);
                 this.ReportPropertyChanging("Offer");
                 this._Offer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Offer");
-                this.OfferChanged();
+                this.OnOfferChanged();
             }
         }
         private Nullable<global::System.Double> _Offer;
-        partial void OfferChanging(global::System.Double? value);
-        partial void OfferChanged();
+        partial void OnOfferChanging(global::System.Double? value);
+        partial void OnOfferChanged();
 
         #region Validation
 
@@ -230,17 +230,17 @@ namespace Electrum
             {
                 if (this._Curve_Id != value)
                 {
-                    this.Curve_IdChanging(value);
+                    this.OnCurve_IdChanging(value);
                     this.ReportPropertyChanging("Curve_Id");
                     this._Curve_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Curve_Id");
-                    this.Curve_IdChanged();
+                    this.OnCurve_IdChanged();
                 }
             }
         }
         private global::System.Int32 _Curve_Id;
-        partial void Curve_IdChanging(global::System.Int32 value);
-        partial void Curve_IdChanged();
+        partial void OnCurve_IdChanging(global::System.Int32 value);
+        partial void OnCurve_IdChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -257,17 +257,17 @@ namespace Electrum
             {
                 if (this._Point_Id != value)
                 {
-                    this.Point_IdChanging(value);
+                    this.OnPoint_IdChanging(value);
                     this.ReportPropertyChanging("Point_Id");
                     this._Point_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Point_Id");
-                    this.Point_IdChanged();
+                    this.OnPoint_IdChanged();
                 }
             }
         }
         private global::System.Int32 _Point_Id;
-        partial void Point_IdChanging(global::System.Int32 value);
-        partial void Point_IdChanged();
+        partial void OnPoint_IdChanging(global::System.Int32 value);
+        partial void OnPoint_IdChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -284,17 +284,17 @@ namespace Electrum
             {
                 if (this._Quote_Date != value)
                 {
-                    this.Quote_DateChanging(value);
+                    this.OnQuote_DateChanging(value);
                     this.ReportPropertyChanging("Quote_Date");
                     this._Quote_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Quote_Date");
-                    this.Quote_DateChanged();
+                    this.OnQuote_DateChanged();
                 }
             }
         }
         private global::System.DateTime _Quote_Date;
-        partial void Quote_DateChanging(global::System.DateTime value);
-        partial void Quote_DateChanged();
+        partial void OnQuote_DateChanging(global::System.DateTime value);
+        partial void OnQuote_DateChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -311,17 +311,17 @@ namespace Electrum
             {
                 if (this._Updatetime != value)
                 {
-                    this.UpdatetimeChanging(value);
+                    this.OnUpdatetimeChanging(value);
                     this.ReportPropertyChanging("Updatetime");
                     this._Updatetime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Updatetime");
-                    this.UpdatetimeChanged();
+                    this.OnUpdatetimeChanged();
                 }
             }
         }
         private global::System.DateTime _Updatetime;
-        partial void UpdatetimeChanging(global::System.DateTime value);
-        partial void UpdatetimeChanged();
+        partial void OnUpdatetimeChanging(global::System.DateTime value);
+        partial void OnUpdatetimeChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -336,16 +336,16 @@ namespace Electrum
             }
             set
             {
-                this.BidChanging(value);
+                this.OnBidChanging(value);
                 this.ReportPropertyChanging("Bid");
                 this._Bid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Bid");
-                this.BidChanged();
+                this.OnBidChanged();
             }
         }
         private Nullable<global::System.Double> _Bid;
-        partial void BidChanging(global::System.Double? value);
-        partial void BidChanged();
+        partial void OnBidChanging(global::System.Double? value);
+        partial void OnBidChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -360,16 +360,16 @@ namespace Electrum
             }
             set
             {
-                this.OfferChanging(value);
+                this.OnOfferChanging(value);
                 this.ReportPropertyChanging("Offer");
                 this._Offer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Offer");
-                this.OfferChanged();
+                this.OnOfferChanged();
             }
         }
         private Nullable<global::System.Double> _Offer;
-        partial void OfferChanging(global::System.Double? value);
-        partial void OfferChanged();
+        partial void OnOfferChanging(global::System.Double? value);
+        partial void OnOfferChanged();
 
         #region Validation
 
@@ -409,16 +409,16 @@ namespace Electrum
             }
             set
             {
-                this.Trans_IdChanging(value);
+                this.OnTrans_IdChanging(value);
                 this.ReportPropertyChanging("Trans_Id");
                 this._Trans_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Trans_Id");
-                this.Trans_IdChanged();
+                this.OnTrans_IdChanged();
             }
         }
         private Nullable<global::System.Int32> _Trans_Id;
-        partial void Trans_IdChanging(global::System.Int32? value);
-        partial void Trans_IdChanged();
+        partial void OnTrans_IdChanging(global::System.Int32? value);
+        partial void OnTrans_IdChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -435,17 +435,17 @@ namespace Electrum
             {
                 if (this._Trade_Id != value)
                 {
-                    this.Trade_IdChanging(value);
+                    this.OnTrade_IdChanging(value);
                     this.ReportPropertyChanging("Trade_Id");
                     this._Trade_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Trade_Id");
-                    this.Trade_IdChanged();
+                    this.OnTrade_IdChanged();
                 }
             }
         }
         private global::System.Int32 _Trade_Id;
-        partial void Trade_IdChanging(global::System.Int32 value);
-        partial void Trade_IdChanged();
+        partial void OnTrade_IdChanging(global::System.Int32 value);
+        partial void OnTrade_IdChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -460,16 +460,16 @@ namespace Electrum
             }
             set
             {
-                this.Series_CodeChanging(value);
+                this.OnSeries_CodeChanging(value);
                 this.ReportPropertyChanging("Series_Code");
                 this._Series_Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Series_Code");
-                this.Series_CodeChanged();
+                this.OnSeries_CodeChanged();
             }
         }
         private global::System.String _Series_Code;
-        partial void Series_CodeChanging(global::System.String value);
-        partial void Series_CodeChanged();
+        partial void OnSeries_CodeChanging(global::System.String value);
+        partial void OnSeries_CodeChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -484,16 +484,16 @@ namespace Electrum
             }
             set
             {
-                this.Start_DateChanging(value);
+                this.OnStart_DateChanging(value);
                 this.ReportPropertyChanging("Start_Date");
                 this._Start_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Start_Date");
-                this.Start_DateChanged();
+                this.OnStart_DateChanged();
             }
         }
         private Nullable<global::System.DateTime> _Start_Date;
-        partial void Start_DateChanging(global::System.DateTime? value);
-        partial void Start_DateChanged();
+        partial void OnStart_DateChanging(global::System.DateTime? value);
+        partial void OnStart_DateChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -508,16 +508,16 @@ namespace Electrum
             }
             set
             {
-                this.Exercise_DateChanging(value);
+                this.OnExercise_DateChanging(value);
                 this.ReportPropertyChanging("Exercise_Date");
                 this._Exercise_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Exercise_Date");
-                this.Exercise_DateChanged();
+                this.OnExercise_DateChanged();
             }
         }
         private Nullable<global::System.DateTime> _Exercise_Date;
-        partial void Exercise_DateChanging(global::System.DateTime? value);
-        partial void Exercise_DateChanged();
+        partial void OnExercise_DateChanging(global::System.DateTime? value);
+        partial void OnExercise_DateChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -532,16 +532,16 @@ namespace Electrum
             }
             set
             {
-                this.BuysellChanging(value);
+                this.OnBuysellChanging(value);
                 this.ReportPropertyChanging("Buysell");
                 this._Buysell = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Buysell");
-                this.BuysellChanged();
+                this.OnBuysellChanged();
             }
         }
         private global::System.String _Buysell;
-        partial void BuysellChanging(global::System.String value);
-        partial void BuysellChanged();
+        partial void OnBuysellChanging(global::System.String value);
+        partial void OnBuysellChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -556,16 +556,16 @@ namespace Electrum
             }
             set
             {
-                this.AmountChanging(value);
+                this.OnAmountChanging(value);
                 this.ReportPropertyChanging("Amount");
                 this._Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Amount");
-                this.AmountChanged();
+                this.OnAmountChanged();
             }
         }
         private Nullable<global::System.Int32> _Amount;
-        partial void AmountChanging(global::System.Int32? value);
-        partial void AmountChanged();
+        partial void OnAmountChanging(global::System.Int32? value);
+        partial void OnAmountChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -580,16 +580,16 @@ namespace Electrum
             }
             set
             {
-                this.PriceChanging(value);
+                this.OnPriceChanging(value);
                 this.ReportPropertyChanging("Price");
                 this._Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Price");
-                this.PriceChanged();
+                this.OnPriceChanged();
             }
         }
         private Nullable<global::System.Double> _Price;
-        partial void PriceChanging(global::System.Double? value);
-        partial void PriceChanged();
+        partial void OnPriceChanging(global::System.Double? value);
+        partial void OnPriceChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -604,16 +604,16 @@ namespace Electrum
             }
             set
             {
-                this.Forward_CurveChanging(value);
+                this.OnForward_CurveChanging(value);
                 this.ReportPropertyChanging("Forward_Curve");
                 this._Forward_Curve = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Forward_Curve");
-                this.Forward_CurveChanged();
+                this.OnForward_CurveChanged();
             }
         }
         private Nullable<global::System.Int32> _Forward_Curve;
-        partial void Forward_CurveChanging(global::System.Int32? value);
-        partial void Forward_CurveChanged();
+        partial void OnForward_CurveChanging(global::System.Int32? value);
+        partial void OnForward_CurveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -628,16 +628,16 @@ namespace Electrum
             }
             set
             {
-                this.Forward_Curve_SideChanging(value);
+                this.OnForward_Curve_SideChanging(value);
                 this.ReportPropertyChanging("Forward_Curve_Side");
                 this._Forward_Curve_Side = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Forward_Curve_Side");
-                this.Forward_Curve_SideChanged();
+                this.OnForward_Curve_SideChanged();
             }
         }
         private global::System.String _Forward_Curve_Side;
-        partial void Forward_Curve_SideChanging(global::System.String value);
-        partial void Forward_Curve_SideChanged();
+        partial void OnForward_Curve_SideChanging(global::System.String value);
+        partial void OnForward_Curve_SideChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -652,16 +652,16 @@ namespace Electrum
             }
             set
             {
-                this.Discount_CurveChanging(value);
+                this.OnDiscount_CurveChanging(value);
                 this.ReportPropertyChanging("Discount_Curve");
                 this._Discount_Curve = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Discount_Curve");
-                this.Discount_CurveChanged();
+                this.OnDiscount_CurveChanged();
             }
         }
         private Nullable<global::System.Int32> _Discount_Curve;
-        partial void Discount_CurveChanging(global::System.Int32? value);
-        partial void Discount_CurveChanged();
+        partial void OnDiscount_CurveChanging(global::System.Int32? value);
+        partial void OnDiscount_CurveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -676,16 +676,16 @@ namespace Electrum
             }
             set
             {
-                this.Discount_Curve_SideChanging(value);
+                this.OnDiscount_Curve_SideChanging(value);
                 this.ReportPropertyChanging("Discount_Curve_Side");
                 this._Discount_Curve_Side = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Discount_Curve_Side");
-                this.Discount_Curve_SideChanged();
+                this.OnDiscount_Curve_SideChanged();
             }
         }
         private global::System.String _Discount_Curve_Side;
-        partial void Discount_Curve_SideChanging(global::System.String value);
-        partial void Discount_Curve_SideChanged();
+        partial void OnDiscount_Curve_SideChanging(global::System.String value);
+        partial void OnDiscount_Curve_SideChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -700,16 +700,16 @@ namespace Electrum
             }
             set
             {
-                this.Volatility_CurveChanging(value);
+                this.OnVolatility_CurveChanging(value);
                 this.ReportPropertyChanging("Volatility_Curve");
                 this._Volatility_Curve = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Volatility_Curve");
-                this.Volatility_CurveChanged();
+                this.OnVolatility_CurveChanged();
             }
         }
         private Nullable<global::System.Int32> _Volatility_Curve;
-        partial void Volatility_CurveChanging(global::System.Int32? value);
-        partial void Volatility_CurveChanged();
+        partial void OnVolatility_CurveChanging(global::System.Int32? value);
+        partial void OnVolatility_CurveChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -724,16 +724,16 @@ namespace Electrum
             }
             set
             {
-                this.Volatility_Curve_SideChanging(value);
+                this.OnVolatility_Curve_SideChanging(value);
                 this.ReportPropertyChanging("Volatility_Curve_Side");
                 this._Volatility_Curve_Side = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Volatility_Curve_Side");
-                this.Volatility_Curve_SideChanged();
+                this.OnVolatility_Curve_SideChanged();
             }
         }
         private global::System.String _Volatility_Curve_Side;
-        partial void Volatility_Curve_SideChanging(global::System.String value);
-        partial void Volatility_Curve_SideChanged();
+        partial void OnVolatility_Curve_SideChanging(global::System.String value);
+        partial void OnVolatility_Curve_SideChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -748,16 +748,16 @@ namespace Electrum
             }
             set
             {
-                this.PremiumChanging(value);
+                this.OnPremiumChanging(value);
                 this.ReportPropertyChanging("Premium");
                 this._Premium = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Premium");
-                this.PremiumChanged();
+                this.OnPremiumChanged();
             }
         }
         private Nullable<global::System.Double> _Premium;
-        partial void PremiumChanging(global::System.Double? value);
-        partial void PremiumChanged();
+        partial void OnPremiumChanging(global::System.Double? value);
+        partial void OnPremiumChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -772,16 +772,16 @@ namespace Electrum
             }
             set
             {
-                this.Execution_PlatformChanging(value);
+                this.OnExecution_PlatformChanging(value);
                 this.ReportPropertyChanging("Execution_Platform");
                 this._Execution_Platform = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Execution_Platform");
-                this.Execution_PlatformChanged();
+                this.OnExecution_PlatformChanged();
             }
         }
         private global::System.String _Execution_Platform;
-        partial void Execution_PlatformChanging(global::System.String value);
-        partial void Execution_PlatformChanged();
+        partial void OnExecution_PlatformChanging(global::System.String value);
+        partial void OnExecution_PlatformChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -796,16 +796,16 @@ namespace Electrum
             }
             set
             {
-                this.Execution_DateChanging(value);
+                this.OnExecution_DateChanging(value);
                 this.ReportPropertyChanging("Execution_Date");
                 this._Execution_Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Execution_Date");
-                this.Execution_DateChanged();
+                this.OnExecution_DateChanged();
             }
         }
         private Nullable<global::System.DateTime> _Execution_Date;
-        partial void Execution_DateChanging(global::System.DateTime? value);
-        partial void Execution_DateChanged();
+        partial void OnExecution_DateChanging(global::System.DateTime? value);
+        partial void OnExecution_DateChanged();
 
         #region Validation
 
@@ -851,17 +851,17 @@ namespace Electrum
             {
                 if (this._Exchange != value)
                 {
-                    this.ExchangeChanging(value);
+                    this.OnExchangeChanging(value);
                     this.ReportPropertyChanging("Exchange");
                     this._Exchange = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Exchange");
-                    this.ExchangeChanged();
+                    this.OnExchangeChanged();
                 }
             }
         }
         private global::System.String _Exchange;
-        partial void ExchangeChanging(global::System.String value);
-        partial void ExchangeChanged();
+        partial void OnExchangeChanging(global::System.String value);
+        partial void OnExchangeChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -878,17 +878,17 @@ namespace Electrum
             {
                 if (this._Holiday_Type != value)
                 {
-                    this.Holiday_TypeChanging(value);
+                    this.OnHoliday_TypeChanging(value);
                     this.ReportPropertyChanging("Holiday_Type");
                     this._Holiday_Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Holiday_Type");
-                    this.Holiday_TypeChanged();
+                    this.OnHoliday_TypeChanged();
                 }
             }
         }
         private global::System.String _Holiday_Type;
-        partial void Holiday_TypeChanging(global::System.String value);
-        partial void Holiday_TypeChanged();
+        partial void OnHoliday_TypeChanging(global::System.String value);
+        partial void OnHoliday_TypeChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -905,17 +905,17 @@ namespace Electrum
             {
                 if (this._Holiday_Id != value)
                 {
-                    this.Holiday_IdChanging(value);
+                    this.OnHoliday_IdChanging(value);
                     this.ReportPropertyChanging("Holiday_Id");
                     this._Holiday_Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Holiday_Id");
-                    this.Holiday_IdChanged();
+                    this.OnHoliday_IdChanged();
                 }
             }
         }
         private global::System.Int32 _Holiday_Id;
-        partial void Holiday_IdChanging(global::System.Int32 value);
-        partial void Holiday_IdChanged();
+        partial void OnHoliday_IdChanging(global::System.Int32 value);
+        partial void OnHoliday_IdChanged();
 
         #region Validation
 
