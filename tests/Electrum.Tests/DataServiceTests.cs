@@ -85,7 +85,7 @@ namespace Electrum.Tests
             Assert.Equal("ElectrumModel.Marketdata", ((Dictionary<string, object>)all[0]["__metadata"])["type"]);
 
             var entry = await Read(await Send("GET", First));
-            Assert.Equal(new DateTime(2011, 1, 31, 10, 0, 0), ((DateTime)entry["Updatetime"]));
+            Assert.Equal(new DateTime(2011, 1, 31, 10, 0, 0), (DateTime)entry["Updatetime"]);
             Assert.Equal(1.5m, entry["Cls"]);
             Assert.Null((await Read(await Send("GET", Second)))["Cls"]);
         }
